@@ -1,0 +1,23 @@
+namespace TrayCommerce.br.com.ixdavex.www {
+    using System.Xml.Serialization;
+
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.ixdavex.com.br/webservice/v2/ws_servidor.php")]
+    public partial class Categoria {
+        private string id_categoriaField;
+        
+        [System.Xml.Serialization.SoapElementAttribute(DataType="integer")]
+        public string id_categoria {
+            get {
+                return this.id_categoriaField;
+            }
+            set {
+                this.id_categoriaField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace TrayCommerce.br.com.ixdavex.www {
+    using System.Xml.Serialization;
+
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.ixdavex.com.br/webservice/v2/ws_servidor.php")]
+    public partial class FormaPagamento {
+        private string id_forma_pagamentoField;
+        
+        private string nome_forma_pagamentoField;
+        
+        public string id_forma_pagamento {
+            get {
+                return this.id_forma_pagamentoField;
+            }
+            set {
+                this.id_forma_pagamentoField = value;
+            }
+        }
+        
+        public string nome_forma_pagamento {
+            get {
+                return this.nome_forma_pagamentoField;
+            }
+            set {
+                this.nome_forma_pagamentoField = value;
+            }
+        }
+    }
+}
