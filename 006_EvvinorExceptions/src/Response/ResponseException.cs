@@ -99,7 +99,7 @@ namespace Evvinor.Exceptions.Response
 		public ResponseException(string message, int statusCode) 
 			: base(message)
 		{
-			if (!Enum.TryParse(statusCode.ToString(), true, out HttpStatusCode _))
+			if (!Enum.IsDefined(typeof(HttpStatusCode), statusCode))
 			{
 				throw new ArgumentException("'statusCode' must be a valid Http Status Code.", nameof(statusCode));
 			}
@@ -132,7 +132,7 @@ namespace Evvinor.Exceptions.Response
 		public ResponseException(string message, Exception innerException, int statusCode) 
 			: base(message, innerException)
 		{
-			if (!Enum.TryParse(statusCode.ToString(), true, out HttpStatusCode _))
+			if (!Enum.IsDefined(typeof(HttpStatusCode), statusCode))
 			{
 				throw new ArgumentException("'statusCode' must be a valid Http Status Code.", nameof(statusCode));
 			}

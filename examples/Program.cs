@@ -1,0 +1,68 @@
+using System;
+using Evvinor.Exceptions;
+using Evvinor.Strategy;
+using Evvinor.Strategy.Abstract;
+using Evvinor.Strategy.Enumerations;
+using Evvinor.Strategy.Exceptions;
+
+namespace Example
+{
+    public class Contato : PerformCRUDStrategyBase
+    {
+        public string Nome { get; set; }
+    }
+
+    public class NomeAparado : CRUDStrategyBase<Contato>
+    {
+        public NomeAparado() : base(PriorityLevel.Critical, 0) { }
+
+        public override string Description => "apara o nome";
+
+        public override void PrepareStrategy(bool updating)
+        {
+            Context.Nome = Context.Nome?.Trim();
+            base.PrepareStrategy(updating);
+        }
+
+        public override void Validate(bool updating)
+        {
+            if (string.IsNullOrEmpty(Context.Nome))
+                throw new StrategyException(this, "O nome é obrigatório.");
+            base.Validate(updating);
+        }
+    }
+
+    public static class Program
+    {
+        public static void Main()
+        {
+            DependencyService.RegisterStrategies(typeof(Program).Assembly);
+
+            var contato = new Contato { Nome = "  Maria Souza  " };
+            DependencyService.SetStrategy(contato);
+            contato.PerformBeforeSave(null, false);
+            Console.WriteLine($"strategy: '{contato.Nome}' after BeforeSave ({string.Join(", ", contato.GetStrategies())})");
+
+            var vazio = new Contato { Nome = "   " };
+            DependencyService.SetStrategy(vazio);
+            try
+            {
+                vazio.PerformBeforeSave(null, false);
+            }
+            catch (StrategyException exception)
+            {
+                Console.WriteLine($"strategy: refused: {exception.Message}");
+            }
+
+            Console.WriteLine($"exception: {new CPFInvalidException().Message}");
+            try
+            {
+                "".ValidateRequiredField("Nome");
+            }
+            catch (RequiredFieldException exception)
+            {
+                Console.WriteLine($"exception: {exception.Message}");
+            }
+        }
+    }
+}
