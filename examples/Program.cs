@@ -1,4 +1,8 @@
 using System;
+using System.Globalization;
+using System.IO;
+using System.Threading;
+using Evvinor;
 using Evvinor.Exceptions;
 using Evvinor.Strategy;
 using Evvinor.Strategy.Abstract;
@@ -36,6 +40,7 @@ namespace Example
     {
         public static void Main()
         {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
             DependencyService.RegisterStrategies(typeof(Program).Assembly);
 
             var contato = new Contato { Nome = "  Maria Souza  " };
@@ -63,6 +68,18 @@ namespace Example
             {
                 Console.WriteLine($"exception: {exception.Message}");
             }
+
+            CEP cep = 1310100;
+            UF uf = " sp ";
+            Telefone telefone = "51999998888";
+            var placa = new LicensePlate("abc1234");
+            Console.WriteLine($"cep: {cep} valid={CEP.Validate(cep)}; uf: {uf.Sigla} {uf.Nome} ({uf.Capital})");
+            Console.WriteLine($"telefone: {telefone} valid={Telefone.Validate(telefone)}; placa: {placa.ToString(true)} valid={LicensePlate.Validate(placa)}");
+            Console.Write(CoinChange.GetSugestion(37.65));
+
+            var ini = new IniFile(Path.Combine(Path.GetTempPath(), "example.ini"));
+            ini.IniWriteValue("Loja", "Cep", cep);
+            Console.WriteLine($"ini: Loja.Cep = {ini.IniReadValue("Loja", "Cep")} (in {ini.path})");
         }
     }
 }

@@ -52,7 +52,7 @@ namespace Evvinor
             {
                 // The first loaded non-array reference type implementing the interface wins, so
                 // assembly load order decides which one.
-                result = LoadedTypes.Select(t => new { t, i = t.GetInterface(type.FullName) }).Where(a => !a.t.IsArray && !a.t.IsValueType && (a.i != null)).Select(a => a.t).FirstOrDefault();
+                result = LoadedTypes.Select(t => new { t, i = t.GetInterface(type.IsGenericType ? type.GetGenericTypeDefinition().FullName : type.FullName) }).Where(a => !a.t.IsArray && !a.t.IsValueType && (a.i != null)).Select(a => a.t).FirstOrDefault();
             }
             else
             {
@@ -123,8 +123,9 @@ namespace Evvinor
                 {
                     if (newtype.ContainsGenericParameters)
                     {
-                        // Returns the closed generic Type object itself, not an instance of it.
-                        instance = newtype.MakeGenericType(type.GenericTypeArguments[0]);
+                        // An open generic implementation is closed over the requested type's
+                        // arguments before it is created.
+                        instance = Activator.CreateInstance(newtype.MakeGenericType(type.GenericTypeArguments));
                     }
                     else
                     {

@@ -77,7 +77,7 @@ namespace Evvinor
                 return false;
             }
 
-            return base.Equals(e) && _value == e._value;
+            return _value == e._value;
         }
 
         ///<inheritdoc/>

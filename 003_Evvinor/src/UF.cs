@@ -365,7 +365,7 @@ namespace Evvinor
                 return false;
             }
 
-            return base.Equals(e) && Sigla == e.Sigla;
+            return Sigla == e.Sigla;
         }
 
         ///<inheritdoc/>

@@ -1,0 +1,13 @@
+using System;
+
+namespace Evvinor
+{
+    /// <summary>
+    /// A value that can make a typed copy of itself.
+    /// </summary>
+    /// <typeparam name="T">Tipo da cópia</typeparam>
+    public interface ICloneable<out T> : ICloneable
+    {
+        new T Clone();
+    }
+}
