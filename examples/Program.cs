@@ -3,11 +3,14 @@ using System.Globalization;
 using System.IO;
 using System.Threading;
 using Evvinor;
+using Evvinor.Data.Generic.Configuration;
 using Evvinor.Exceptions;
 using Evvinor.Strategy;
 using Evvinor.Strategy.Abstract;
 using Evvinor.Strategy.Enumerations;
 using Evvinor.Strategy.Exceptions;
+using Microsoft.Win32;
+using UnicoNotify;
 
 namespace Example
 {
@@ -80,6 +83,44 @@ namespace Example
             var ini = new IniFile(Path.Combine(Path.GetTempPath(), "example.ini"));
             ini.IniWriteValue("Loja", "Cep", cep);
             Console.WriteLine($"ini: Loja.Cep = {ini.IniReadValue("Loja", "Cep")} (in {ini.path})");
+
+            ShowConnectionScope();
+        }
+
+        /// <summary>
+        /// Writes the notifier's registry values where none are set, reads them back, and opens
+        /// its connection; a key written here is removed again afterwards.
+        /// </summary>
+        private static void ShowConnectionScope()
+        {
+            var existed = Registry.CurrentUser.OpenSubKey(@"Software\Unico") != null;
+            using (var key = existed ? null : Registry.CurrentUser.CreateSubKey(@"Software\Unico"))
+            {
+                key?.SetValue("server", "127.0.0.1");
+                key?.SetValue("port", Environment.GetEnvironmentVariable("PGPORT") ?? "5432");
+                key?.SetValue("database", "unico");
+                key?.SetValue("tabelas", "ADCI");
+            }
+            try
+            {
+                var conexao = ConnectionScope.RecuperarConexao();
+                Console.WriteLine($"notify: {conexao.TipoNotificacao} watches '{conexao.TipoNotificacao.DefinirTabela()}' on {conexao.Server}:{conexao.Port}/{conexao.Database}");
+                using (var connection = DataGenericSettings.Instance.DbProviderFactory.CreateConnection())
+                {
+                    connection.ConnectionString = conexao.DefinirConexaoBancoDados();
+                    connection.Open();
+                    using (var command = connection.CreateCommand())
+                    {
+                        command.CommandText = "select current_user";
+                        Console.WriteLine($"notify: connected as {command.ExecuteScalar()}");
+                    }
+                }
+            }
+            finally
+            {
+                if (!existed)
+                    Registry.CurrentUser.DeleteSubKeyTree(@"Software\Unico", false);
+            }
         }
     }
 }

@@ -1,0 +1,9 @@
+namespace Evvinor.Data.Generic;
+
+/// <summary>
+/// The kinds of database a connection string is built for.
+/// </summary>
+public enum DatabaseType
+{
+    PostgreSQL
+}
