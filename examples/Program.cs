@@ -10,6 +10,7 @@ using Evvinor.Strategy.Abstract;
 using Evvinor.Strategy.Enumerations;
 using Evvinor.Strategy.Exceptions;
 using Microsoft.Win32;
+using TrayCommerce;
 using UnicoNotify;
 
 namespace Example
@@ -85,6 +86,33 @@ namespace Example
             Console.WriteLine($"ini: Loja.Cep = {ini.IniReadValue("Loja", "Cep")} (in {ini.path})");
 
             ShowConnectionScope();
+            ShowIntegracao();
+        }
+
+        /// <summary>
+        /// Calls the e-commerce service as a COM caller would: fields in, method, fields out.
+        /// </summary>
+        private static void ShowIntegracao()
+        {
+            var integracao = new Integracao { IdLoja = "1042", Login = "integracao", Senha = "s3nha-loja", CodigoReferencia = "CAM-001" };
+            Console.WriteLine($"tray: product {integracao.ImportaProdutoPorCodReferencia()}: {integracao.Descricao}, {integracao.Preco}, stock {integracao.Estoque}");
+
+            integracao.IdProduto = "101";
+            integracao.IsGrade = "0";
+            integracao.Estoque = "20";
+            integracao.EstoqueMinimo = "3";
+            Console.WriteLine($"tray: stock update: {integracao.AtualizaEstoqueProduto()} (product {integracao.IdProduto})");
+            integracao.ImportaProdutoPorCodReferencia();
+            Console.WriteLine($"tray: stock now {integracao.Estoque}, minimum {integracao.EstoqueMinimo}");
+
+            integracao.DataInicial = integracao.DataFinal = "2026-12-01";
+            Console.WriteLine($"tray: orders of 2026-12-01: {integracao.ImportaPedidos()}");
+
+            integracao.IdPedido = "9002";
+            integracao.Status = "ENVIADO";
+            Console.WriteLine($"tray: status update: {integracao.AtualizaStatusPedido()} (order {integracao.IdPedido})");
+            integracao.StatusAtual = "ENVIADO";
+            Console.WriteLine($"tray: orders sent: {integracao.ImportaPedidos()}");
         }
 
         /// <summary>
