@@ -6,7 +6,7 @@ namespace Evvinor
     /// A value that can make a typed copy of itself.
     /// </summary>
     /// <typeparam name="T">Tipo da cópia</typeparam>
-    public interface ICloneable<out T> : ICloneable
+    public interface ICloneable<T> : ICloneable
     {
         new T Clone();
     }
