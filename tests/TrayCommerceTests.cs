@@ -133,6 +133,13 @@ namespace Tests
             var aguardando = integracao.ImportaPedidos();
             Assert.Contains("<id_pedido>9001</id_pedido>", aguardando);
             Assert.DoesNotContain("<id_pedido>9002</id_pedido>", aguardando);
+
+            integracao.DataInicial = "2026-12-05";
+            integracao.DataFinal = "2026-12-06";
+            var nenhum = integracao.ImportaPedidos();
+            Assert.StartsWith("<?xml", nenhum);
+            Assert.Contains("<ArrayOfPedido", nenhum);
+            Assert.DoesNotContain("<Pedido>", nenhum);
         }
 
         [Fact]

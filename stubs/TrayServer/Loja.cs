@@ -97,9 +97,9 @@ namespace TrayServer
 
         private static string Moment(XElement pedido) => (string)pedido.Attribute("data") + " " + (string)pedido.Attribute("hora");
 
-        private static IEnumerable<(string, IEnumerable<XAttribute>)> Objects(string type, IEnumerable<IEnumerable<XAttribute>> items)
+        private static (string, List<IEnumerable<XAttribute>>) Objects(string type, IEnumerable<IEnumerable<XAttribute>> items)
         {
-            return items.Select(fields => (type, fields)).ToList();
+            return (type, items.ToList());
         }
     }
 }

@@ -58,23 +58,22 @@ namespace TrayServer
 
         /// <summary>
         /// The response of this operation with its parts in order: text, or an array of objects
-        /// given as (type name, fields).
+        /// given as (type name, fields of each object).
         /// </summary>
         public string Response(params (string Name, object Value)[] parts)
         {
             var response = new XElement(_call.Name.Namespace + (Operation + "Response"),
-                parts.Select(part => part.Value is IEnumerable<(string Type, IEnumerable<XAttribute> Fields)> list ? Array(part.Name, list.ToList()) : new XElement(part.Name, part.Value)));
+                parts.Select(part => part.Value is ValueTuple<string, List<IEnumerable<XAttribute>>> objects ? Array(part.Name, objects.Item1, objects.Item2) : new XElement(part.Name, part.Value)));
             return Envelope(new XElement(Soap + "Body", new XAttribute(Soap + "encodingStyle", Encoding.NamespaceName), response));
         }
 
-        private static XElement Array(string name, List<(string Type, IEnumerable<XAttribute> Fields)> items)
+        private static XElement Array(string name, string type, List<IEnumerable<XAttribute>> items)
         {
-            var type = items.Count > 0 ? items[0].Type : "anyType";
             return new XElement(name,
                 new XAttribute(Xsi + "type", "SOAP-ENC:Array"),
                 new XAttribute(Encoding + "arrayType", $"tns:{type}[{items.Count}]"),
-                items.Select(item => new XElement("item", new XAttribute(Xsi + "type", "tns:" + item.Type),
-                    item.Fields.Select(field => new XElement(field.Name.LocalName, field.Value)))));
+                items.Select(fields => new XElement("item", new XAttribute(Xsi + "type", "tns:" + type),
+                    fields.Select(field => new XElement(field.Name.LocalName, field.Value)))));
         }
 
         public static string Fault(string code, string message)
