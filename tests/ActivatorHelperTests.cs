@@ -16,6 +16,8 @@ namespace Tests
 
     public interface IRepo<T> { }
 
+    public class IntRepo : IRepo<int> { }
+
     public class Repo<T> : IRepo<T> { }
 
     public class Foo { }
@@ -28,6 +30,7 @@ namespace Tests
             Assert.IsType<Bar>(ActivatorHelper.CreateInstance<IBar>());
             Assert.IsType<Carro>(ActivatorHelper.CreateInstance(typeof(Veiculo)));
             Assert.IsType<List<Bar>>(ActivatorHelper.CreateInstance(typeof(IList<IBar>)));
+            Assert.IsType<IntRepo>(ActivatorHelper.CreateInstance<IRepo<int>>());
             Assert.IsType<Repo<Foo>>(ActivatorHelper.CreateInstance<IRepo<Foo>>());
             Assert.Null(ActivatorHelper.CreateInstance(typeof(Foo), instance => false));
         }

@@ -52,7 +52,7 @@ namespace Evvinor
             {
                 // The first loaded non-array reference type implementing the interface wins, so
                 // assembly load order decides which one.
-                result = LoadedTypes.Select(t => new { t, i = t.GetInterface(type.IsGenericType ? type.GetGenericTypeDefinition().FullName : type.FullName) }).Where(a => !a.t.IsArray && !a.t.IsValueType && (a.i != null)).Select(a => a.t).FirstOrDefault();
+                result = LoadedTypes.Select(t => new { t, i = t.GetInterface(type.IsGenericType ? type.GetGenericTypeDefinition().FullName : type.FullName) }).Where(a => !a.t.IsArray && !a.t.IsValueType && (a.i != null) && (a.t.ContainsGenericParameters || type.IsAssignableFrom(a.t))).Select(a => a.t).FirstOrDefault();
             }
             else
             {
