@@ -124,6 +124,7 @@ namespace Tests
                 listener.Flush();
                 Assert.Contains("RecuperarConexao: {", writer.ToString());
                 Assert.Contains("\"Server\":\"127.0.0.1\"", writer.ToString());
+                Assert.Contains($"\"TipoNotificacao\":{(int)conexao.TipoNotificacao},", writer.ToString());
                 Assert.DoesNotContain(conexao.Password, writer.ToString());
             }
             finally

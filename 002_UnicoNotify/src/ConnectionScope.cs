@@ -62,15 +62,12 @@ namespace UnicoNotify
                 UsuarioCI = registerKeys.GetValue("usuarioci"),
                 XPath = registerKeys.GetValue("path")
             };
-            // This is logged before TipoNotificacao is assigned, so the logged object still holds
-            // that property's default.
-            Logger.WriteObject(conexao, "RecuperarConexao");
-
             // A missing or blank "tabelas" value means watch both tables. An unrecognized value
             // means watch none.
             if (string.IsNullOrWhiteSpace(registerKeys.GetValue("tabelas")))
             {
                 conexao.TipoNotificacao = UnicoNotify.Enuns.TipoNotificacao.ComInterna_AutVenda;
+                Logger.WriteObject(conexao, "RecuperarConexao");
                 return conexao;
             }
             
@@ -91,6 +88,7 @@ namespace UnicoNotify
                     break;
             }
 
+            Logger.WriteObject(conexao, "RecuperarConexao");
             return conexao;
         }
 
