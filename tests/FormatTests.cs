@@ -46,7 +46,7 @@ namespace Tests
             var date = new DateTime(2026, 3, 5, 14, 7, 9);
             Assert.Equal("2026-03-05", Format.NFe.Date(date));
             Assert.StartsWith("2026-03-05T14:07:09", Format.NFe.Date(date, true));
-            Assert.Equal("1.234.560000", Format.NFe.Numeric(1234.56));
+            Assert.Equal("1234.560000", Format.NFe.Numeric(1234.56));
             Assert.Equal("2.35", Format.NFe.Numeric(2.346, "{0:0.00}"));
             Assert.Equal("E Cia;Acao", Format.NFe.String("& Cia\r\nAção*"));
         }

@@ -240,9 +240,8 @@ namespace Evvinor
             /// <returns>Retorna o número formatado</returns>
             public static string Numeric(double value)
             {
-                // N6 uses the current culture, so the comma decimal separator is swapped for a
-                // dot; with a culture that groups thousands with dots the result keeps those dots.
-                return UConvert.ToString(string.Format("{0:N6}", value)).Replace(",", ".");
+                // F6 uses the current culture, so the comma decimal separator is swapped for a dot.
+                return UConvert.ToString(string.Format("{0:F6}", value)).Replace(",", ".");
             }
 
             /// <summary>
