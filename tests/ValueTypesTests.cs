@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using Evvinor;
 using Newtonsoft.Json;
@@ -63,6 +64,7 @@ namespace Tests
             Assert.Equal("", (string)(Telefone)null);
             Assert.True(((Telefone)"5133334444").Equals((Telefone)"5133334444"));
             Assert.Equal("(51) 3333-4444", (string)((Telefone)"5133334444").Clone());
+            Assert.Contains((Telefone)"", new HashSet<Telefone> { (Telefone)(string)null });
 
             Assert.True(Telefone.Validate("(51) 3333-4444"));
             Assert.True(Telefone.Validate("51999998888"));

@@ -22,8 +22,8 @@ namespace Evvinor
         [DllImport("kernel32", EntryPoint = "GetPrivateProfileString")]
         private static extern int GetPrivateProfileString(string section, string key, string def, StringBuilder retVal, int size, string filePath);
 
-        [DllImport("kernel32", EntryPoint = "WritePrivateProfileString")]
-        private static extern long WritePrivateProfileString(string section, string key, string val, string filePath);
+        [DllImport("kernel32", EntryPoint = "WritePrivateProfileString", SetLastError = true)]
+        private static extern int WritePrivateProfileString(string section, string key, string val, string filePath);
 
         #endregion Private Methods
 
@@ -65,8 +65,11 @@ namespace Evvinor
         /// <param name="Value">Conteúdo que será gravado.</param>
         public void IniWriteValue(string Section, string Key, string Value)
         {
-            // The return value is ignored, so a failed write is silent.
-            WritePrivateProfileString(Section, Key, Value, path);
+            // A failed write (zero) is thrown with the system's last error.
+            if (WritePrivateProfileString(Section, Key, Value, path) == 0)
+            {
+                throw new System.ComponentModel.Win32Exception();
+            }
         }
 
         #endregion Public Methods

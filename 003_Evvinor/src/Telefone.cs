@@ -29,9 +29,9 @@ namespace Evvinor
         /// <param name="value"></param>
         private Telefone(string value)
         {
-            // The text is stored exactly as given, null included; no validation or formatting
-            // happens on construction.
-            _value = value;
+            // Null becomes empty text and anything else is stored as given; no validation or
+            // formatting happens on construction.
+            _value = value ?? "";
         }
 
         #endregion Private Constructors

@@ -319,7 +319,7 @@ namespace Evvinor
         /// <summary>
         /// Rondônia
         /// </summary>
-        public static readonly UF Rondonia = new UF { Nome = "Rondonia", Sigla = "RO", Capital = "Porto Velho", Regiao = "Norte" };
+        public static readonly UF Rondonia = new UF { Nome = "Rondônia", Sigla = "RO", Capital = "Porto Velho", Regiao = "Norte" };
 
         /// <summary>
         /// Roraima

@@ -104,7 +104,7 @@ int GetPrivateProfileString(const char *section, const char *key, const char *de
     return copied;
 }
 
-long WritePrivateProfileString(const char *section, const char *key, const char *val, const char *filePath)
+int WritePrivateProfileString(const char *section, const char *key, const char *val, const char *filePath)
 {
     char *data = read_file(filePath), *line, *next, *name, *copy;
     size_t capacity = (data ? strlen(data) : 0) + strlen(section) + strlen(key) + (val ? strlen(val) : 0) + 16;
