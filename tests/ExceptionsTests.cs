@@ -28,6 +28,7 @@ namespace Tests
             Assert.Contains(nameof(HolidayInvalidException), plain.Message);
             Assert.Equal("O CPF informado não é válido.", new CPFInvalidException().Message);
             Assert.Equal("texto dado", new LessThanZeroException("texto dado").Message);
+            Assert.Equal("Uma exceção do tipo 'Evvinor.Exceptions.Strategy.LessThanZeroException' foi lançada.", new LessThanZeroException(" ").Message);
 
             ExceptionLocalizeService.AddExceptionLocalizeService(new UpperLocalizer());
             try

@@ -50,7 +50,8 @@ namespace Evvinor.Exceptions
             {
                 return defaulMessage;
             }
-            return exception.Message;
+            // Not exception.Message: a BasicException with a blank message asks this method for it.
+            return string.Format("Uma exceção do tipo '{0}' foi lançada.", exception.GetType());
         }
 
         public string ToLocalizedException<T>(string defaulMessage = null)
