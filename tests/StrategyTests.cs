@@ -171,6 +171,9 @@ namespace Tests
             Assert.Same(repositorio.Entity, repositorio.GetStrategy(typeof(FornecedorCnpj).FullName).Context);
             Assert.Equal(4, Count(repositorio.GetStrategies()));
             Assert.Same(pessoa, repositorio.GetStrategy(typeof(NomeObrigatorio).FullName).Context);
+            var cliente = new Cliente();
+            repositorio.GetStrategy(typeof(NomeObrigatorio).FullName).Reset(new Fornecedor { Pessoa = cliente });
+            Assert.Same(cliente, repositorio.GetStrategy(typeof(NomeObrigatorio).FullName).Context);
 
             repositorio.PerformStrategy(null, true);
             Assert.Equal("prepare NomeMaiusculo", Log[0]);

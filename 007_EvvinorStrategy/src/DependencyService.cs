@@ -150,6 +150,10 @@ namespace Evvinor.Strategy
                 Strategies = new List<Type>();
             }
 
+            // The model types' cached strategy lists are dropped, so they take in what this scan
+            // adds.
+            CurrentStrategies.Clear();
+
             // Only concrete classes with a public parameterless constructor are taken, because
             // instances are built with Activator.CreateInstance.
             foreach (var item in assembly.GetTypes().Where(x => !x.IsAbstract && x.IsClass && x.GetInterface(typeof(IStrategy).FullName) != null && x.GetConstructor(Type.EmptyTypes) != null))

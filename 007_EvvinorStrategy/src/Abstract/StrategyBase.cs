@@ -35,9 +35,9 @@ namespace Evvinor.Strategy.Abstract
         /// <param name="context">tipo do contexto a ser setado</param>
         public virtual void Reset(object context)
         {
-            // Only an exact type match, or null, is assigned directly. A subclass of T goes
+            // A T, a subclass of T included, or null is assigned directly. Anything else goes
             // through the property search below.
-            if (context == null || typeof(T) == context.GetType())
+            if (context == null || context is T)
             {
                 Reset((T)context);
                 return;
