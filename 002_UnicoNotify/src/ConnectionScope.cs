@@ -36,6 +36,7 @@ namespace UnicoNotify
                 keyValuePairs.Add("usuarioci", subKey.GetValue("usuarioci")?.ToString());
                 keyValuePairs.Add("tabelas", subKey.GetValue("tabelas")?.ToString());
                 keyValuePairs.Add("path", subKey.GetValue("path")?.ToString());
+                subKey.Close();
             }
             hklm.Close();
             return keyValuePairs;
