@@ -179,7 +179,7 @@ namespace Evvinor
                 return allowNull;
             }
             // Only the dash is stripped; any other separator stays and makes the length test fail.
-            cep = Utilities.OnlyNumbers(cep, "-", false).ToString();
+            cep = Utilities.OnlyNumbers(cep, "-", false);
             // Checked again after stripping, because "00000000" without the dash also formats to
             // Empty.
             if (string.IsNullOrWhiteSpace(cep) || (CEP)cep == Empty)

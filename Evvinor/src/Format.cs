@@ -21,7 +21,7 @@ namespace Evvinor
         {
             // Rounds before formatting so display follows Math.Round's banker's rounding rather
             // than the formatter's.
-            return string.Format("{0:C2}", Math.Round(UConvert.ToDouble(value), 2));
+            return string.Format("{0:C2}", Math.Round(value, 2));
         }
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace Evvinor
             }
             // Separators are stripped before masking so already formatted input is not formatted
             // twice.
-            ie = Utilities.OnlyNumbers(ie, "-.,/", true).ToString();
+            ie = Utilities.OnlyNumbers(ie, "-.,/", true);
             var format = StringFormatter.Format(ie, mask);
             // An empty formatter result falls back to the cleaned digits so the value is never
             // lost.
@@ -158,7 +158,7 @@ namespace Evvinor
         /// <returns>Retornar o valor formatado</returns>
         public static string Number(double value)
         {
-            return string.Format("{0:N2}", UConvert.ToDouble(value));
+            return string.Format("{0:N2}", value);
         }
 
         /// <summary>
@@ -200,7 +200,7 @@ namespace Evvinor
         /// <returns>Retorna o RENAVAM formatado</returns>
         public static string Renavam(string renavam)
         {
-            renavam = Utilities.OnlyNumbers(renavam, "-.,/", false).ToString();
+            renavam = Utilities.OnlyNumbers(renavam, "-.,/", false);
             return StringFormatter.Format(renavam, "0000\\.000000-0");
         }
         #endregion Public Methods
@@ -241,7 +241,7 @@ namespace Evvinor
             public static string Numeric(double value)
             {
                 // F6 uses the current culture, so the comma decimal separator is swapped for a dot.
-                return UConvert.ToString(string.Format("{0:F6}", value)).Replace(",", ".");
+                return string.Format("{0:F6}", value).Replace(",", ".");
             }
 
             /// <summary>

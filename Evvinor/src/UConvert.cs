@@ -3,8 +3,8 @@ namespace Evvinor
     using System;
 
     /// <summary>
-    /// Conversions that never throw: a null value or one that does not convert gives 0,
-    /// DateTime.MinValue or "".
+    /// Conversions that never throw: a null value or one that does not convert gives 0 or
+    /// DateTime.MinValue.
     /// </summary>
     public static class UConvert
     {
@@ -54,7 +54,5 @@ namespace Evvinor
                 return DateTime.MinValue;
             }
         }
-
-        public static string ToString(object value) => Convert.ToString(value) ?? "";
     }
 }
