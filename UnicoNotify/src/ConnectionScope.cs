@@ -23,10 +23,10 @@ namespace UnicoNotify
         private static Dictionary<string, string> GetRegisterKey()
         {
             Dictionary<string, string> keyValuePairs = new Dictionary<string, string>();
-            RegistryKey hklm = Registry.CurrentUser;
+            RegistryKey currentUser = Registry.CurrentUser;
             // If the key is absent, the dictionary stays empty. Absent values are stored as null,
             // and GetValue turns both cases into "".
-            RegistryKey subKey = hklm.OpenSubKey(@"Software\Unico", true);
+            RegistryKey subKey = currentUser.OpenSubKey(@"Software\Unico", true);
 
             if (subKey != null)
             {
@@ -38,7 +38,7 @@ namespace UnicoNotify
                 keyValuePairs.Add("path", subKey.GetValue("path")?.ToString());
                 subKey.Close();
             }
-            hklm.Close();
+            currentUser.Close();
             return keyValuePairs;
         }
 

@@ -46,12 +46,12 @@ namespace Evvinor.Strategy.Abstract
             // Takes the first non-null property whose ForeignKey attribute is an
             // InheritanceForeignKeyAttribute and recurses on its value. The recursion stops at a
             // value of type T, or at null, which resets Context to default.
-            var propertieValues = context.GetType().GetProperties()
+            var inheritanceParent = context.GetType().GetProperties()
                                            .Select(prop => new { prop, propertyValue = prop.GetValue(context) })
                                            .Where(v => v.prop.GetCustomAttribute<System.ComponentModel.DataAnnotations.Schema.ForeignKeyAttribute>() is Evvinor.Core.Model.DataAnnotations.Schema.InheritanceForeignKeyAttribute && v.propertyValue != null)
                                            .Select(v => v.propertyValue).FirstOrDefault();
 
-            Reset(propertieValues);
+            Reset(inheritanceParent);
         }
 
         /// <summary>

@@ -73,11 +73,11 @@ namespace Evvinor.Strategy.Abstract
             if (IsRepository(this))
             {
                 // A snapshot, because SetStrategy modifies the dictionary during the loop.
-                var ret = Strategies.ToList();
+                var snapshot = Strategies.ToList();
 
-                foreach (var list in ret)
+                foreach (var entry in snapshot)
                 {
-                    object context = list.Value.Context;
+                    object context = entry.Value.Context;
 
                     // Follows the InheritanceForeignKey chain from each strategy's context up to
                     // the first null parent, so every ancestor's strategies are attached to its
@@ -98,7 +98,7 @@ namespace Evvinor.Strategy.Abstract
 
                 // Marked as loaded once a pass adds strategies. A pass that adds none leaves it
                 // false, so the walk repeats on the next call.
-                this.alreadyLoadedAllStrategies = alreadyLoadedAllStrategies || ret.Count != this.Strategies.Count;
+                this.alreadyLoadedAllStrategies = alreadyLoadedAllStrategies || snapshot.Count != this.Strategies.Count;
             }
             else
             {
