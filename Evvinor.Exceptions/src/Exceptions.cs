@@ -164,7 +164,7 @@ namespace Evvinor.Exceptions
         /// DayOfWeek argument gives "The value supplied for enum DayOfWeek is invalid".
         /// </summary>
         public InvalidEnumValueException(Enum @enum) 
-            : base($"{string.Format(ExceptionLocalizeService.GetString<InvalidEnumValueException>("The value supplied for enum {0} is invalid"), @enum.GetType().Name)}")
+            : base(string.Format(ExceptionLocalizeService.GetString<InvalidEnumValueException>("The value supplied for enum {0} is invalid"), @enum.GetType().Name))
         {
         }
 

@@ -209,7 +209,7 @@ namespace Evvinor.Strategy
             {
                 // For a repository, strategies are matched against the wrapped entity's runtime
                 // type, not against the wrapper type.
-                modelType = ((dynamic)currentModel.Entity).GetType();
+                modelType = currentModel.Entity.GetType();
             }
             else
             {
