@@ -127,37 +127,35 @@ namespace Evvinor
         /// <summary>
         /// Not equal operator
         /// </summary>
-        /// <param name="rhs">Right-hand side of the operator</param>
         /// <param name="lhs">Left-hand side of the operator</param>
+        /// <param name="rhs">Right-hand side of the operator</param>
         /// <returns>Return true if is not equal. Otherwise, return false.</returns>
-        public static bool operator !=(CEP rhs, CEP lhs)
+        public static bool operator !=(CEP lhs, CEP rhs)
         {
-            // Parameters are named rhs before lhs; the swap is harmless because equality here is
-            // symmetric.
-            return !(lhs == rhs);
+            return !(rhs == lhs);
         }
 
         /// <summary>
         /// Equal operator
         /// </summary>
-        /// <param name="rhs">Right-hand side of the operator</param>
         /// <param name="lhs">Left-hand side of the operator</param>
+        /// <param name="rhs">Right-hand side of the operator</param>
         /// <returns>Return true if is equal. Otherwise, return false.</returns>
-        public static bool operator ==(CEP rhs, CEP lhs)
+        public static bool operator ==(CEP lhs, CEP rhs)
         {
             // Reference check first covers two nulls and the same instance without calling Equals.
-            if (ReferenceEquals(rhs, lhs))
+            if (ReferenceEquals(lhs, rhs))
             {
                 return true;
             }
 
-            if (rhs is null || lhs is null)
+            if (lhs is null || rhs is null)
             {
                 return false;
             }
 
             // Both sides are non-null here, so Equals can cast without a null check.
-            return rhs.Equals(lhs);
+            return lhs.Equals(rhs);
         }
 
         /// <summary>

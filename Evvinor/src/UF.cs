@@ -159,36 +159,36 @@ namespace Evvinor
         /// <summary>
         /// Operador !=
         /// </summary>
-        /// <param name="rhs"></param>
         /// <param name="lhs"></param>
-        public static bool operator !=(UF rhs, UF lhs)
+        /// <param name="rhs"></param>
+        public static bool operator !=(UF lhs, UF rhs)
         {
             // Defined through == so the two operators can never disagree.
-            return !(rhs == lhs);
+            return !(lhs == rhs);
         }
 
         /// <summary>
         /// Operador ==
         /// </summary>
-        /// <param name="rhs"></param>
         /// <param name="lhs"></param>
-        public static bool operator ==(UF rhs, UF lhs)
+        /// <param name="rhs"></param>
+        public static bool operator ==(UF lhs, UF rhs)
         {
             // "is null" is used instead of == because == here would call this same operator again
             // and recurse without end.
-            if (rhs is null && lhs is null)
+            if (lhs is null && rhs is null)
             {
                 return true;
             }
 
             // Exactly one null side means unequal; past this point both sides can be dereferenced.
-            if (rhs is null || lhs is null)
+            if (lhs is null || rhs is null)
             {
                 return false;
             }
 
             // Once both sides are non-null, the result is whatever Equals(UF) decides.
-            return rhs.Equals(lhs);
+            return lhs.Equals(rhs);
         }
 
         #endregion Public Operators
